@@ -1312,7 +1312,7 @@ namespace nico_seiga {
                         // of the file into TextBox1.
                         this.ComboBox2.DataSource = str1;
 
-                        if (this.CheckBox2.Checked == true)
+                        if (this.CheckBox5.Checked == true)
                         {
                             //入力補完機能
                             System.Text.Encoding Enc2 = System.Text.Encoding.GetEncoding("shift_jis");

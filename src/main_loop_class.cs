@@ -517,9 +517,9 @@ namespace nico_seiga
 
                 string IN1 = "";
 
-                http_get_class clsres = new http_get_class(_Form1);
+                web_get_class clsres = new web_get_class(_Form1);
 
-                IN1 = clsres.http_get_kansu(open_url_str, IN1);
+                IN1 = clsres.web_get_kan(open_url_str, IN1, "utf-8");
 
 
 

@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Builds the program, starts the stand-in of stubs/ and starts the program from its output
+# folder against it (under Xvfb when there is no screen).
+set -euo pipefail
+top=$(cd "$(dirname "$0")" && pwd)
+port=${SEIGA_STUB_PORT:-18080}
+dotnet build "$top/src/nico_seiga.csproj" -nologo -v q
+stub=$(bash "$top/stubs/start_stub.sh" "$port")
+trap 'kill "$stub"' EXIT
+cd "$top/src/bin/Debug/net48"
+export http_proxy="http://127.0.0.1:$port" MONO_IOMAP=all
+if [ -n "${DISPLAY:-}" ]; then
+    mono ニコニコ静画ダウンローダ.exe
+else
+    xvfb-run -a mono ニコニコ静画ダウンローダ.exe
+fi
