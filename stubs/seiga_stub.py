@@ -8,7 +8,8 @@ Nothing is forwarded anywhere: any other host gets a 502 from here.
 
     python3 stubs/seiga_stub.py [PORT] [STATE_DIR]
 
-The CA is written to STATE_DIR/ca.pem (import it with `cert-sync --user`).
+The CA is written to STATE_DIR/ca.pem (import it with `cert-sync --user`). Its name differs at every
+start, as Mono picks a CA from its store by name.
 """
 import html
 import json
@@ -87,11 +88,12 @@ def page(title, body, user=None):
 
 
 def image_list(images, pageno, next_html):
-    """One page of links to image pages, and next_html (given the next page number) when one follows."""
-    shown = images[(pageno - 1) * PER_PAGE:pageno * PER_PAGE]
+    """One page of links to image pages, and next_html (given the next page number) when one follows;
+    all of them on one page where next_html is None (rankings)."""
+    shown = images[(pageno - 1) * PER_PAGE:pageno * PER_PAGE] if next_html else images
     items = ''.join('<li><a href="/seiga/im%d"><img src="http://lohas.nicoseiga.jp/thumb/%di"> %s</a></li>\n'
                     % (im['id'], im['id'], html.escape(im['title'])) for im in shown)
-    more = next_html(pageno + 1) if len(images) > pageno * PER_PAGE else ''
+    more = next_html(pageno + 1) if next_html and len(images) > pageno * PER_PAGE else ''
     return '<ul class="illust_list">\n%s</ul>\n%s' % (items, more)
 
 
@@ -310,7 +312,7 @@ def main():
     for name in os.listdir(STATE):
         os.remove(os.path.join(STATE, name))
     openssl('req', '-x509', '-newkey', 'rsa:2048', '-nodes', '-keyout', os.path.join(STATE, 'ca.key'),
-            '-out', os.path.join(STATE, 'ca.tmp'), '-days', '30', '-subj', '/CN=seiga stub CA',
+            '-out', os.path.join(STATE, 'ca.tmp'), '-days', '30', '-subj', '/CN=seiga stub CA ' + secrets.token_hex(4),
             '-addext', 'basicConstraints=critical,CA:TRUE', '-addext', 'keyUsage=critical,keyCertSign,cRLSign')
     os.rename(os.path.join(STATE, 'ca.tmp'), os.path.join(STATE, 'ca.pem'))
     server = ThreadingHTTPServer(('127.0.0.1', port), Handler)

@@ -41,13 +41,15 @@ namespace nico_seiga.Tests
             Assert.Equal("on", config_value("重複停止機能"));
             Assert.Equal("1", config_value("基本機能"));
 
-            // Mono's ConfigurationManager keeps the appSettings of the start (RefreshSection does
-            // nothing there), so the read is checked against those.
+            // As at the next start (Mono's RefreshSection does nothing).
+            test_kankyo.config_yomi_naoshi();
             f.TextBox14.Text = "";
-            f.CheckBox43.Checked = false;
+            f.CheckBox8.Checked = false;
+            f.RadioButton4.Checked = true;
             test_kankyo.click(f, "Button17_Click");
-            Assert.Equal("./画像/", f.TextBox14.Text);
-            Assert.True(f.CheckBox43.Checked);
+            Assert.Equal("./保存先/", f.TextBox14.Text);
+            Assert.True(f.CheckBox8.Checked);
+            Assert.True(f.RadioButton36.Checked);
         }
 
         [Fact]

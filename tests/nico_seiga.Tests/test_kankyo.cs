@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using nico_seiga;
 
@@ -27,13 +28,25 @@ namespace nico_seiga.Tests
             string config = Path.Combine(moto, "ニコニコ静画ダウンローダ.exe.config");
             File.Copy(config, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, true);
             File.Copy(config, Path.Combine(dir, "ニコニコ静画ダウンローダ.exe.config"));
-            System.Configuration.ConfigurationManager.RefreshSection("appSettings");
+            config_yomi_naoshi();
             Environment.CurrentDirectory = dir;
             http_post_class.Cookie_st = "";
 
             Form1 f = new Form1();
             IntPtr handle = f.Handle;
             return f;
+        }
+
+        /// <summary>
+        /// Makes ConfigurationManager read the config file again, as the next start of the program
+        /// does. Under Mono, RefreshSection does nothing and System.Web's first use swaps in a web
+        /// config system without appSettings, so a fresh client config system is put back here.
+        /// </summary>
+        public static void config_yomi_naoshi()
+        {
+            Type client = typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
+            typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic)
+                .SetValue(null, Activator.CreateInstance(client, true));
         }
 
         /// <summary>Calls one of Form1's private event handlers, as a click on the control does.</summary>
@@ -43,16 +56,31 @@ namespace nico_seiga.Tests
                 .Invoke(f, new object[] { f, EventArgs.Empty });
         }
 
-        /// <summary>Pumps the form's messages until the worker thread has set end_flag back to "end".</summary>
+        /// <summary>
+        /// Pumps the form's messages until the worker thread (th1) has ended. 終了 sets end_flag at
+        /// once, so the thread itself is waited for.
+        /// </summary>
         public static void owari_matsu(Form1 f, int seconds = 120)
         {
+            Thread th1 = (Thread)typeof(Form1).GetField("th1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
             DateTime limit = DateTime.Now.AddSeconds(seconds);
-            do
+            while (th1 != null && th1.IsAlive && DateTime.Now < limit)
             {
                 Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            } while (f.end_flag != "end" && DateTime.Now < limit);
+                Thread.Sleep(20);
+            }
             Application.DoEvents();
+        }
+
+        /// <summary>Pumps the form's messages while the run goes on, until kekka holds or the time is up.</summary>
+        public static void matsu(Func<bool> kekka, int seconds)
+        {
+            DateTime limit = DateTime.Now.AddSeconds(seconds);
+            while (!kekka() && DateTime.Now < limit)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
         }
     }
 }
