@@ -8,7 +8,8 @@ dotnet build "$top/src/nico_seiga.csproj" -nologo -v q
 stub=$(bash "$top/stubs/start_stub.sh" "$port")
 trap 'kill "$stub"' EXIT
 cd "$top/src/bin/Debug/net48"
-export http_proxy="http://127.0.0.1:$port" MONO_IOMAP=all
+# XIM off: typing under Xvfb otherwise crashes Mono's X11 keyboard code.
+export http_proxy="http://127.0.0.1:$port" MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled
 if [ -n "${DISPLAY:-}" ]; then
     mono ニコニコ静画ダウンローダ.exe
 else

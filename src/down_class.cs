@@ -54,13 +54,14 @@ namespace nico_seiga
 
             //タイトル、作者、タグ
             reg_chu_st_class reg = new reg_chu_st_class(_Form1);
-            string title = reg.reg_chu_kan(html, "<h1 class=\"title\">(.+?)</h1>", "", 2);
+            string title = reg.reg_chu_kan_single(html, "<h1 class=\"title\">(.+?)</h1>", "");
             if (_Form1.CheckBox37.Checked)
             {
                 title = HttpUtility.HtmlDecode(title);
             }
             string saku_id = reg.reg_chu_kan(html, "/user/illust/([0-9]+)", "", 2);
             string saku = HttpUtility.HtmlDecode(reg.reg_chu_kan(html, "class=\"user_name\">(.+?)<", "", 2));
+            bool saku_id_aru = new reg_bool(_Form1).bool_sub(saku_id, "^[0-9]+$");
             ArrayList tags = new reg_chu_Array_class(_Form1).reg_chu_kan_Array(html, "/tag/([^\"]+)\" class=\"tag\"", new ArrayList());
             for (int i = 0; i < tags.Count; i++)
             {
@@ -70,7 +71,7 @@ namespace nico_seiga
             mes("im" + num + "：" + title + "（" + saku + "）");
 
             //フォルダ統一機能
-            if (_Form1.CheckBox55.Checked && File.Exists("saku.mdb") && saku_id != "")
+            if (_Form1.CheckBox55.Checked && File.Exists("saku.mdb") && saku_id_aru)
             {
                 saku = saku_touitsu(saku_id, saku);
             }
@@ -202,7 +203,7 @@ namespace nico_seiga
 
             //プロフの画像をfolder.jpgに落とす
             string folder_jpg = Path.Combine(folder, "folder.jpg");
-            if (_Form1.CheckBox2.Checked && saku_id != "" && !File.Exists(folder_jpg))
+            if (_Form1.CheckBox2.Checked && saku_id_aru && !File.Exists(folder_jpg))
             {
                 mes("プロフの画像を" + folder_jpg + "に保存します。");
                 new web_client_down_class(_Form1).web_cleint_down_kan("http://usericon.nimg.jp/usericon/" + (long.Parse(saku_id) / 10000) + "/" + saku_id + ".jpg", folder_jpg);

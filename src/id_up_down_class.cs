@@ -1,5 +1,4 @@
 using System;
-using System.Text.RegularExpressions;
 
 namespace nico_seiga
 {
@@ -23,7 +22,7 @@ namespace nico_seiga
             batch.kaishi_kansu();
 
             //IDに数字以外がはいっていないかのチェック
-            if (!Regex.IsMatch(_Form1.TextBox1.Text, "^[0-9]+$"))
+            if (!new reg_bool(_Form1).bool_sub(_Form1.TextBox1.Text, "^[0-9]+$"))
             {
                 _Form1.Invoke(new del_mes(_Form1.mes1_kansu), "IDが不正です。数字以外の文字列が入っています。", 2);
                 return;

@@ -23,9 +23,9 @@ namespace nico_seiga.Tests
             {
                 File.Copy(Path.Combine(moto, name), Path.Combine(dir, name));
             }
-            // The program's config, fresh for every test: the test assembly's own config is the one
-            // that ConfigurationManager reads and writes here.
-            string config = Path.Combine(moto, "ニコニコ静画ダウンローダ.exe.config");
+            // The program's config (src/App.config), fresh for every test: the test assembly's own
+            // config is the one that ConfigurationManager reads and writes here.
+            string config = Path.Combine(moto, "program.config");
             File.Copy(config, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, true);
             File.Copy(config, Path.Combine(dir, "ニコニコ静画ダウンローダ.exe.config"));
             config_yomi_naoshi();
