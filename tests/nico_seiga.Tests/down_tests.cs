@@ -35,8 +35,10 @@ namespace nico_seiga.Tests
         {
             Form1 f = search_form("猫");
             f.RadioButton30.Checked = true;
+            f.CheckBox7.Checked = true;
             run(f);
 
+            Assert.Contains("オリジナル", f.ComboBox1.Items.Cast<string>());
             Assert.Equal(new[] { "im10_s.jpg", "im14_s.jpg", "im18_s.jpg", "im1_s.jpg", "im22_s.jpg", "im26_s.jpg", "im2_s.jpg", "im4_s.jpg" }, saved());
             Assert.Contains("page=2", f.TextBox2.Text);
         }

@@ -68,6 +68,33 @@ namespace nico_seiga.Tests
         }
 
         [Fact]
+        public void start_page_then_end_on_an_empty_page()
+        {
+            Form1 f = form();
+            f.RadioButton3.Checked = true;
+            f.CheckBox1.Checked = true;
+            f.TextBox5.Text = "4";
+            f.CheckBox43.Checked = false;
+            f.CheckBox44.Checked = true;
+            kaishi(f);
+
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, saved_ids());
+            Assert.Contains("取得した画像数がゼロです。自動終了します。", f.TextBox2.Text);
+        }
+
+        [Fact]
+        public void tojiru_stops_and_saves_the_config()
+        {
+            Form1 f = form();
+            f.Show();
+            f.TextBox6.Text = "123456";
+            test_kankyo.click(f, "Button3_Click");
+
+            Assert.Equal("stop", f.stop_flag);
+            Assert.Contains("<add key=\"usr_id\" value=\"123456\" />", File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile));
+        }
+
+        [Fact]
         public void shuryo_stops_a_run()
         {
             Form1 f = form();
@@ -185,6 +212,7 @@ namespace nico_seiga.Tests
             }
             Assert.False(Directory.Exists("画像/山田花子"));
             Assert.True(closing);
+            f.Dispose();
         }
     }
 }
