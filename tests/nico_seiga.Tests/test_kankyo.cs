@@ -39,8 +39,8 @@ namespace nico_seiga.Tests
 
         /// <summary>
         /// Makes ConfigurationManager read the config file again, as the next start of the program
-        /// does. Under Mono, RefreshSection does nothing and System.Web's first use swaps in a web
-        /// config system without appSettings, so a fresh client config system is put back here.
+        /// does. Under Mono, RefreshSection does nothing and the configuration cached by an earlier
+        /// test would be kept, so a fresh client config system is put back here.
         /// </summary>
         public static void config_yomi_naoshi()
         {
