@@ -114,10 +114,10 @@ namespace nico_seiga {
             }
         } 
         /// <summary>
-        /// Order matters. The completion lists are loaded before read_config_file, so CheckBox5 and
-        /// RadioButton8 to 10 still hold their designer states when tested (CheckBox5 unchecked,
-        /// RadioButton8 checked). The auto-start comes after the config read, so it sees the saved
-        /// choices. setting.ini is applied only after that worker has been started.
+        /// Order matters. The config is read once before the completion lists are loaded, so
+        /// CheckBox5 and RadioButton8 to 10 hold their saved states when tested, and once after, to
+        /// put back the keyword that binding clears. setting.ini is applied next, and the auto-start
+        /// comes last, so it sees the saved choices.
         /// </summary>
         private void Form1_Load(System.Object sender, System.EventArgs e)
         {
@@ -131,6 +131,12 @@ namespace nico_seiga {
                 mes1_kansu("System.Data.SQLite.dllがありません。", 2);
             }
 
+
+            //入力補完の設定を先に読む
+            if (System.IO.File.Exists("./ニコニコ静画ダウンローダ.exe.config"))
+            {
+                read_config_file();
+            }
 
             //txtファイルの存在を確認して、列挙
             if (this.CheckBox5.Checked == true)
@@ -251,22 +257,6 @@ namespace nico_seiga {
                 TextBox28.PasswordChar = '*';
             }
 
-            if (this.CheckBox51.Checked == true)
-            {
-                if (this.RadioButton41.Checked == true)
-                {
-                    // The worker starts while the form is still loading. Either worker ends by
-                    // setting end_flag to "end" in its thread body.
-                    this.th1 = new Thread(new ThreadStart(this.start_thread2));
-                    this.th1.Start();
-                }
-                else
-                {
-                    this.th1 = new Thread(new ThreadStart(this.start_thread));
-                    this.th1.Start();
-                }
-            }
-
             //起動時に最小化する設定
             if (this.CheckBox50.Checked == true)
             {
@@ -294,8 +284,7 @@ namespace nico_seiga {
 
             if (this.CheckBox68.Checked == true)
             {
-                // Runs after the auto-start thread has been launched, so ini values reach the
-                // controls after that worker may already have read them.
+                // Runs before the auto-start thread is launched, so that worker reads the ini values.
                 int_read();
             }
 
@@ -325,6 +314,22 @@ namespace nico_seiga {
                     {
                         TextBox35.Text = Fx_path_db;
                     }
+                }
+            }
+
+            if (this.CheckBox51.Checked == true)
+            {
+                if (this.RadioButton41.Checked == true)
+                {
+                    // The worker starts while the form is still loading. Either worker ends by
+                    // setting end_flag to "end" in its thread body.
+                    this.th1 = new Thread(new ThreadStart(this.start_thread2));
+                    this.th1.Start();
+                }
+                else
+                {
+                    this.th1 = new Thread(new ThreadStart(this.start_thread));
+                    this.th1.Start();
                 }
             }
 
@@ -500,6 +505,7 @@ namespace nico_seiga {
         private void formClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             save_config_file();
+            this.Notice.Dispose();
         }
 
         /// <summary>
@@ -1155,14 +1161,14 @@ namespace nico_seiga {
         }
 
         /// <summary>
-        /// The guard only compares end_flag with "end", and starting the thread does not change it
-        /// in this method. RadioButton41 selects id_up_down_class, and every other mode goes to
+        /// The guard compares end_flag with "end" and waits for the last worker (th1) to return, and
+        /// starting the thread does not change end_flag in this method. RadioButton41 selects id_up_down_class, and every other mode goes to
         /// batch_loop_class.
         /// </summary>
         private void Button1_Click(System.Object sender, System.EventArgs e)
         {
             //開始ボタン
-            if (this.end_flag == "end")
+            if (this.end_flag == "end" && (this.th1 == null || !this.th1.IsAlive))
             {
                 if (this.RadioButton41.Checked == true)
                 {
@@ -1195,8 +1201,8 @@ namespace nico_seiga {
         }
 
         /// <summary>
-        /// end_flag is reset at once without waiting for th1, so the start guard opens before the
-        /// current worker has returned.
+        /// end_flag is reset at once without waiting for th1. The start guards also wait until th1
+        /// has returned.
         /// </summary>
         private void Button2_Click(System.Object sender, System.EventArgs e)
         {
@@ -1250,7 +1256,7 @@ namespace nico_seiga {
         {
             //ログインチェック実行
             //開始ボタン
-            if (this.end_flag == "end")
+            if (this.end_flag == "end" && (this.th1 == null || !this.th1.IsAlive))
             {
                 this.th1 = new Thread(new ThreadStart(this.start_thread4));
                 this.th1.Start();
@@ -1265,7 +1271,7 @@ namespace nico_seiga {
         private void Button11_Click(System.Object sender, System.EventArgs e)
         {
             //日にちごとのタグを取得
-            if (this.end_flag == "end")
+            if (this.end_flag == "end" && (this.th1 == null || !this.th1.IsAlive))
             {
                 this.th1 = new Thread(new ThreadStart(this.start_thread3));
                 this.th1.Start();
@@ -1568,14 +1574,15 @@ namespace nico_seiga {
                     cn2.Open();
                     // ExecuteScalar returns the first column of the first row, or null when no row
                     // matches. Convert.ToString turns null and DBNull into an empty string, which
-                    // the step below reads as "not registered yet". If the lookup throws, valrt
-                    // also stays empty.
+                    // the step below reads as "not registered yet". If the lookup throws, nothing
+                    // is registered.
                     valrt = Convert.ToString(cmd2.ExecuteScalar());
                     cmd2.ExecuteNonQuery();
                 }
                 catch (System.Exception ex2)
                 {
                     mes1_kansu(ex2.Message, 2);
+                    return;
                 }
                 finally
                 {
@@ -1605,7 +1612,7 @@ namespace nico_seiga {
                         cmd.Parameters.AddWithValue("?", sakusya1);
                         cn.Open();
                         cmd.ExecuteNonQuery();
-
+                        mes1_kansu(id_1 + "を登録しました。", 2);
                     }
                     catch (System.Exception ex)
                     {
@@ -1621,8 +1628,6 @@ namespace nico_seiga {
                             cn.Close();
                         }
                     }
-
-                    mes1_kansu(id_1 + "を登録しました。", 2);
                 }
                 else
                 {
@@ -1680,7 +1685,7 @@ namespace nico_seiga {
         private void 開始ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //開始ボタン
-            if (this.end_flag == "end")
+            if (this.end_flag == "end" && (this.th1 == null || !this.th1.IsAlive))
             {
                 if (this.RadioButton41.Checked == true)
                 {

@@ -34,7 +34,7 @@ namespace nico_seiga
                     // Text that is not a date throws FormatException, which is reported below.
                     dateTime = DateTime.Parse(watashi3);
                 }
-                if (Information.IsDate(dateTime) && File.Exists(uketori3))
+                if (Information.IsDate(watashi3) && File.Exists(uketori3))
                 {
                     Directory.SetLastWriteTime(uketori3, dateTime);
                     Directory.SetCreationTime(uketori3, dateTime);

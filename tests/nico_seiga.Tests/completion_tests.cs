@@ -46,5 +46,22 @@ namespace nico_seiga.Tests
             Assert.Equal(3, f.TextBox1.AutoCompleteCustomSource.Count);
             Assert.Equal(new[] { "11111", "22222" }, f.TextBox6.AutoCompleteCustomSource.Cast<string>());
         }
+
+        [Fact]
+        public void kidou_with_completion_saved_on_loads_both_lists_and_keeps_the_keyword()
+        {
+            Form1 f = test_kankyo.form_tsukuru();
+            string config = System.AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            File.WriteAllText(config, File.ReadAllText(config)
+                .Replace("key=\"入力補完\" value=\"off\"", "key=\"入力補完\" value=\"on\"")
+                .Replace("key=\"キーワード\" value=\"\"", "key=\"キーワード\" value=\"犬\""));
+            test_kankyo.config_yomi_naoshi();
+            f.Show();
+
+            Assert.Equal(new[] { "猫", "風景", "東方" }, f.ComboBox2.Items.Cast<string>());
+            Assert.Equal(new[] { "11111", "22222" }, f.TextBox6.AutoCompleteCustomSource.Cast<string>());
+            Assert.Equal("犬", f.TextBox1.Text);
+            f.Dispose();
+        }
     }
 }
