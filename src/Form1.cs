@@ -1162,8 +1162,8 @@ namespace nico_seiga {
 
         /// <summary>
         /// The guard compares end_flag with "end" and waits for the last worker (th1) to return, and
-        /// starting the thread does not change end_flag in this method. RadioButton41 selects id_up_down_class, and every other mode goes to
-        /// batch_loop_class.
+        /// starting the thread does not change end_flag in this method. RadioButton41 selects
+        /// id_up_down_class, and every other mode goes to batch_loop_class.
         /// </summary>
         private void Button1_Click(System.Object sender, System.EventArgs e)
         {
