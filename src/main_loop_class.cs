@@ -89,8 +89,6 @@ namespace nico_seiga
 
             Form1 UNDER = new Form1();
 
-            Form1 UNDER2 = new Form1();
-
             // This is the page number, starting at 1. If the start-page text fails to parse,
             // int.Parse throws before the assignment and the run starts at page 1. In the
             // all-at-once ranking mode it is a category index from 1 to 12 instead.
@@ -242,32 +240,26 @@ namespace nico_seiga
                         if (_Form1.RadioButton61.Checked == true)
                         {
                             range_str = "fresh";
-                            string txt = _Form1.RadioButton61.Text;
                         }
                         if (_Form1.RadioButton62.Checked == true)
                         {
                             range_str = "hourly";
-                            string txt = _Form1.RadioButton62.Text;
                         }
                         if (_Form1.RadioButton63.Checked == true)
                         {
                             range_str = "daily";
-                            string txt = _Form1.RadioButton63.Text;
                         }
                         if (_Form1.RadioButton64.Checked == true)
                         {
                             range_str = "weekly";
-                            string txt = _Form1.RadioButton64.Text;
                         }
                         if (_Form1.RadioButton65.Checked == true)
                         {
                             range_str = "monthly";
-                            string txt = _Form1.RadioButton65.Text;
                         }
                         if (_Form1.RadioButton66.Checked == true)
                         {
                             range_str = "total";
-                            string txt = _Form1.RadioButton66.Text;
                         }
 
 
@@ -363,32 +355,26 @@ namespace nico_seiga
                         if (_Form1.RadioButton61.Checked == true)
                         {
                             range_str = "fresh";
-                            string txt = _Form1.RadioButton61.Text;
                         }
                         if (_Form1.RadioButton62.Checked == true)
                         {
                             range_str = "hourly";
-                            string txt = _Form1.RadioButton62.Text;
                         }
                         if (_Form1.RadioButton63.Checked == true)
                         {
                             range_str = "daily";
-                            string txt = _Form1.RadioButton63.Text;
                         }
                         if (_Form1.RadioButton64.Checked == true)
                         {
                             range_str = "weekly";
-                            string txt = _Form1.RadioButton64.Text;
                         }
                         if (_Form1.RadioButton65.Checked == true)
                         {
                             range_str = "monthly";
-                            string txt = _Form1.RadioButton65.Text;
                         }
                         if (_Form1.RadioButton66.Checked == true)
                         {
                             range_str = "total";
-                            string txt = _Form1.RadioButton66.Text;
                         }
 
 
@@ -607,14 +593,8 @@ namespace nico_seiga
 
 
 
-                string num_str = null;
-
-
-
                 foreach (string LAary_cur in LAary)
                 {
-
-                    num_str = LAary_cur;
 
                     // The flag is reset before every download, so "on" after the call always
                     // refers to this image.
@@ -623,7 +603,7 @@ namespace nico_seiga
 
                     down_class clsres2 = new down_class(_Form1);
 
-                    clsres2.down_kansu(num_str, keyword);
+                    clsres2.down_kansu(LAary_cur, keyword);
 
 
                     if (chofuku_c == "on")
