@@ -559,7 +559,7 @@ namespace nico_seiga {
                     bool_to_text bool_c = new bool_to_text();
                     int int_c = 0;
 
-                    appputasec.Settings["カスタムファイル名"].Value = this.TextBox7.Text.ToString();
+                    appputasec.Settings["カスタムファイル名"].Value = this.TextBox7.Text;
 
                     //タスクトレイに常駐する機能を付ける
                     appputasec.Settings["タスクトレイに常駐する"].Value = bool_c.to_st(this.CheckBox53.Checked);
@@ -573,19 +573,19 @@ namespace nico_seiga {
                     //タスクバーを非表示
                     appputasec.Settings["タスクバーを非表示"].Value = bool_c.to_st(this.CheckBox52.Checked);
 
-                    appputasec.Settings["カスタムフォルダ名"].Value = this.TextBox8.Text.ToString();
+                    appputasec.Settings["カスタムフォルダ名"].Value = this.TextBox8.Text;
 
-                    appputasec.Settings["Cookie"].Value = this.TextBox29.Text.ToString();
+                    appputasec.Settings["Cookie"].Value = this.TextBox29.Text;
 
 
-                    appputasec.Settings["ID"].Value = this.TextBox19.Text.ToString();
+                    appputasec.Settings["ID"].Value = this.TextBox19.Text;
 
-                    appputasec.Settings["PASS"].Value = this.TextBox28.Text.ToString();
+                    appputasec.Settings["PASS"].Value = this.TextBox28.Text;
 
                     appputasec.Settings["setting.iniを読み込む"].Value = bool_c.to_st(this.CheckBox68.Checked);
 
-                    appputasec.Settings["キーワード"].Value = this.TextBox1.Text.ToString();
-                    appputasec.Settings["usr_id"].Value = this.TextBox6.Text.ToString();
+                    appputasec.Settings["キーワード"].Value = this.TextBox1.Text;
+                    appputasec.Settings["usr_id"].Value = this.TextBox6.Text;
 
                     // Radio groups are stored as small integers, and read_config_file must map
                     // them back the same way. 0 means none of the listed buttons is checked. The
@@ -597,7 +597,7 @@ namespace nico_seiga {
                     }
                     appputasec.Settings["カスタムファイル名有効"].Value = int_c.ToString();
 
-                    appputasec.Settings["firefoxのdbのパス"].Value = this.TextBox35.Text.ToString();
+                    appputasec.Settings["firefoxのdbのパス"].Value = this.TextBox35.Text;
 
 
                     int_c = 0;
@@ -658,17 +658,17 @@ namespace nico_seiga {
 
                     appputasec.Settings["プログレスバー"].Value = bool_c.to_st(this.CheckBox11.Checked);
 
-                    appputasec.Settings["保存フォルダ"].Value = this.TextBox14.Text.ToString();
+                    appputasec.Settings["保存フォルダ"].Value = this.TextBox14.Text;
 
                     appputasec.Settings["ゴミファイル自動削除機能"].Value = bool_c.to_st(this.CheckBox12.Checked);
 
-                    appputasec.Settings["削除サイズ"].Value = this.TextBox15.Text.ToString();
+                    appputasec.Settings["削除サイズ"].Value = this.TextBox15.Text;
 
                     appputasec.Settings["指定解像度以下自動削除機能"].Value = bool_c.to_st(this.CheckBox13.Checked);
 
-                    appputasec.Settings["width"].Value = this.TextBox16.Text.ToString();
+                    appputasec.Settings["width"].Value = this.TextBox16.Text;
 
-                    appputasec.Settings["height"].Value = this.TextBox17.Text.ToString();
+                    appputasec.Settings["height"].Value = this.TextBox17.Text;
 
                     appputasec.Settings["zipを作成する"].Value = bool_c.to_st(this.CheckBox14.Checked);
 
@@ -693,15 +693,15 @@ namespace nico_seiga {
 
                     appputasec.Settings["取得タグ名にリミット文字数を付ける"].Value = bool_c.to_st(this.CheckBox32.Checked);
 
-                    appputasec.Settings["タグ名リミット"].Value = this.TextBox44.Text.ToString();
+                    appputasec.Settings["タグ名リミット"].Value = this.TextBox44.Text;
 
                     appputasec.Settings["ファイル名に文字数リミットを付ける"].Value = bool_c.to_st(this.CheckBox33.Checked);
 
-                    appputasec.Settings["ファイル名の文字数リミット"].Value = this.TextBox43.Text.ToString();
+                    appputasec.Settings["ファイル名の文字数リミット"].Value = this.TextBox43.Text;
 
                     appputasec.Settings["タグフォルダ分け機能"].Value = bool_c.to_st(this.CheckBox17.Checked);
 
-                    appputasec.Settings["タグ保存フォルダ"].Value = this.TextBox18.Text.ToString();
+                    appputasec.Settings["タグ保存フォルダ"].Value = this.TextBox18.Text;
 
 
                     // 1 to 5 map to RadioButton36, 3, 13, 41 and 60 in that order. 0 stands for
@@ -734,7 +734,7 @@ namespace nico_seiga {
 
                     appputasec.Settings["途中のページ数で終了する"].Value = bool_c.to_st(this.CheckBox9.Checked);
 
-                    appputasec.Settings["終了ページ数"].Value = this.TextBox9.Text.ToString();
+                    appputasec.Settings["終了ページ数"].Value = this.TextBox9.Text;
 
                     appputasec.Settings["自動開始機能"].Value = bool_c.to_st(this.CheckBox51.Checked);
                     
@@ -758,7 +758,7 @@ namespace nico_seiga {
                 }
                 catch (System.Exception ex)
                 {
-                    mes1_kansu("config保存でエラー：" + ex.Message.ToString(), 2);
+                    mes1_kansu("config保存でエラー：" + ex.Message, 2);
                 }
             }
             else
@@ -1022,7 +1022,7 @@ namespace nico_seiga {
                 }
                 catch (System.Exception ex)
                 {
-                    mes1_kansu("config読み込みでエラー：" + ex.Message.ToString(), 2);
+                    mes1_kansu("config読み込みでエラー：" + ex.Message, 2);
                 }
             }
             else

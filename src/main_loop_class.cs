@@ -83,7 +83,7 @@ namespace nico_seiga
             }
             catch (Exception ex)
             {
-                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), ex.Message.ToString(), 2);
+                _Form1.Invoke(new del_mes(_Form1.mes1_kansu), ex.Message, 2);
             }
 
 

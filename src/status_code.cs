@@ -26,7 +26,7 @@ namespace nico_seiga
                 }
                 else
                 {
-                    watashi = ex.Message.ToString();
+                    watashi = ex.Message;
                 }
             }
             finally

@@ -179,7 +179,7 @@ namespace nico_seiga
                     }
                     catch (Exception error)
                     {
-                        _Form1.Invoke(new del_mes(_Form1.mes1_kansu), error.Message.ToString(), 2);
+                        _Form1.Invoke(new del_mes(_Form1.mes1_kansu), error.Message, 2);
                     }
                 }
 
@@ -206,7 +206,7 @@ namespace nico_seiga
                     }
                     catch (Exception error)
                     {
-                        _Form1.Invoke(new del_mes(_Form1.mes1_kansu), error.Message.ToString(), 2);
+                        _Form1.Invoke(new del_mes(_Form1.mes1_kansu), error.Message, 2);
                     }
                 }
 
@@ -236,7 +236,7 @@ namespace nico_seiga
                     }
                     catch (Exception error)
                     {
-                        _Form1.Invoke(new del_mes(_Form1.mes1_kansu), error.Message.ToString(), 2);
+                        _Form1.Invoke(new del_mes(_Form1.mes1_kansu), error.Message, 2);
                     }
                 }
 
@@ -265,7 +265,7 @@ namespace nico_seiga
                     }
                     catch (Exception error)
                     {
-                        _Form1.Invoke(new del_mes(_Form1.mes1_kansu), error.Message.ToString(), 2);
+                        _Form1.Invoke(new del_mes(_Form1.mes1_kansu), error.Message, 2);
                     }
                 }
 
@@ -291,7 +291,7 @@ namespace nico_seiga
                     }
                     catch (Exception error)
                     {
-                        _Form1.Invoke(new del_mes(_Form1.mes1_kansu), error.Message.ToString(), 2);
+                        _Form1.Invoke(new del_mes(_Form1.mes1_kansu), error.Message, 2);
                     }
                 }
 
