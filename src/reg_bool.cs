@@ -19,12 +19,7 @@ namespace nico_seiga
         /// </summary>
         public bool bool_sub(string text, string reg_st)
         {
-            bool result = false;
-            if (Regex.IsMatch(text, reg_st, RegexOptions.ECMAScript))
-            {
-                result = true;
-            }
-            return result;
+            return Regex.IsMatch(text, reg_st, RegexOptions.ECMAScript);
         }
     }
 }

@@ -25,8 +25,7 @@ namespace nico_seiga
             try
             {
                 FileInfo fileInfo = new FileInfo(uketori);
-                var length = fileInfo.Length;
-                if (uketori2 > length)
+                if (uketori2 > fileInfo.Length)
                 {
                     _Form1.Invoke(new del_mes(_Form1.mes1_kansu), uketori + "：ファイルサイズリミット以下です。。", 2);
                     _Form1.Invoke(new del_mes(_Form1.mes1_kansu), uketori + "を削除します。", 2);

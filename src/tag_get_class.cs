@@ -167,9 +167,9 @@ namespace nico_seiga
                     {
                         // The try wraps the whole loop, so one failing item stops the rest of this
                         // list. The error is shown with mode 2.
-                        foreach (var item in taglist)
+                        foreach (string item in taglist)
                         {
-                            url = ((string)item);
+                            url = item;
 
                             //最終的に、combo4がゴミを拾わないように、デコード
                             url = HttpUtility.UrlDecode(url);
@@ -194,9 +194,9 @@ namespace nico_seiga
 
                     try
                     {
-                        foreach (var item in taglist)
+                        foreach (string item in taglist)
                         {
-                            url = ((string)item);
+                            url = item;
 
                             //[&]amp；などを、&にデコードする
                             url = HttpUtility.HtmlDecode(url);
@@ -218,11 +218,11 @@ namespace nico_seiga
 
                     try
                     {
-                        foreach (var item in taglist)
+                        foreach (string item in taglist)
                         {
                             // Entities are decoded only when CheckBox37 is checked. Otherwise text
                             // such as &amp; reaches the combo box as is.
-                            url = ((string)item);
+                            url = item;
 
                             //デコード機能をチェックしている時のみデコードする
                             if (_Form1.CheckBox37.Checked)
@@ -249,9 +249,9 @@ namespace nico_seiga
 
                     try
                     {
-                        foreach (var item in taglist)
+                        foreach (string item in taglist)
                         {
-                            url = ((string)item);
+                            url = item;
 
                             //デコード機能をチェックしている時のみデコードする
                             if (_Form1.CheckBox37.Checked)
@@ -279,9 +279,9 @@ namespace nico_seiga
 
                     try
                     {
-                        foreach (var item in taglist)
+                        foreach (string item in taglist)
                         {
-                            url = ((string)item);
+                            url = item;
 
                             //最終的に、combo4がゴミを拾わないように、デコード
                             url = HttpUtility.UrlDecode(url);

@@ -37,7 +37,7 @@ namespace nico_seiga
             WebClient wc = new WebClient();
             wc.Headers.Add("ContentType", @"application/x-www-form-urlencoded");
             // The user's session cookie is sent so that pages needing a login can be downloaded.
-            wc.Headers.Add("Cookie", nico_seiga.http_post_class.Cookie_st);
+            wc.Headers.Add("Cookie", http_post_class.Cookie_st);
 
             try
             {
