@@ -1284,9 +1284,9 @@ namespace nico_seiga {
         }
 
         /// <summary>
-        /// Nothing is written unless キーワード.txt already exists and ComboBox1 has items. i and j step
-        /// together, so each item is written once, in list order. Lines already in the file are not
-        /// checked, so repeats can build up.
+        /// Nothing is written unless キーワード.txt already exists and ComboBox1 has items. Each item is
+        /// written once, in list order. Lines already in the file are not checked, so repeats can
+        /// build up.
         /// </summary>
         private void Button13_Click(System.Object sender, System.EventArgs e)
         {
@@ -1300,13 +1300,11 @@ namespace nico_seiga {
                         this.TextBox2.AppendText(Environment.NewLine);
                         this.TextBox2.AppendText("コンボボックスの文字列をキーワード.txtに書き込みます。");
 
-                        int i = 0;
                         for (int j = 0; j <= ComboBox1.Items.Count - 1; j++)
                         {
                             write_text wt;
                             wt = new write_text(this);
-                            wt.write_text_sub("キーワード.txt", Convert.ToString(this.ComboBox1.Items[i]));
-                            i++;
+                            wt.write_text_sub("キーワード.txt", Convert.ToString(this.ComboBox1.Items[j]));
                         }
 
                         this.TextBox2.AppendText(Environment.NewLine);
@@ -1450,10 +1448,6 @@ namespace nico_seiga {
                 System.Array.Sort(str);
 
                 //更に削除
-                if (System.IO.File.Exists("キーワード.txt"))
-                {
-                    System.IO.File.Delete("キーワード.txt");
-                }
                 if (System.IO.File.Exists("キーワード.txt"))
                 {
                     System.IO.File.Delete("キーワード.txt");
@@ -1878,7 +1872,7 @@ namespace nico_seiga {
             string dir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile);
             // FilterIndex below is 1-based, so 2 selects the second pair of the filter string, the
             // all-files entry.
-            ofd.InitialDirectory = (dir);
+            ofd.InitialDirectory = dir;
 
             //ファイルの種類
             ofd.Filter = "sqliteファイル(*.sqlite)|*.sqlite|すべてのファイル(*.*)|*.*";
